@@ -703,7 +703,7 @@ namespace Lormebex.Ginekologia
 					// margin for the next entry.
 					for (int i = 1; i <= list.Count; i++)
 					{
-						render.Write(i.ToString());
+						render.Write(i.ToString()+".");
 						render.SetMargin();
 						render = list[i].FillRender(render);
 						render.ResetMargin();
