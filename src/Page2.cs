@@ -290,16 +290,16 @@ namespace Lormebex.Ginekologia
 			this.WielkoscTrzonuGroup.Controls.Add(this.ZmniejszonaRadio);
 			this.WielkoscTrzonuGroup.Location = new System.Drawing.Point(0, 104);
 			this.WielkoscTrzonuGroup.Name = "WielkoscTrzonuGroup";
-			this.WielkoscTrzonuGroup.Size = new System.Drawing.Size(272, 48);
+			this.WielkoscTrzonuGroup.Size = new System.Drawing.Size(296, 48);
 			this.WielkoscTrzonuGroup.TabIndex = 4;
 			this.WielkoscTrzonuGroup.Text = "Wielkość trzonu";
 			// 
 			// PrawidlowaRadio
 			// 
 			this.PrawidlowaRadio.Checked = true;
-			this.PrawidlowaRadio.Location = new System.Drawing.Point(8, 16);
+			this.PrawidlowaRadio.Location = new System.Drawing.Point(4, 16);
 			this.PrawidlowaRadio.Name = "PrawidlowaRadio";
-			this.PrawidlowaRadio.Size = new System.Drawing.Size(84, 24);
+			this.PrawidlowaRadio.Size = new System.Drawing.Size(88, 24);
 			this.PrawidlowaRadio.TabIndex = 0;
 			this.PrawidlowaRadio.Text = "prawidłowa";
 			// 
@@ -307,21 +307,21 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PowiekszonaRadio.Location = new System.Drawing.Point(92, 16);
 			this.PowiekszonaRadio.Name = "PowiekszonaRadio";
-			this.PowiekszonaRadio.Size = new System.Drawing.Size(92, 24);
+			this.PowiekszonaRadio.Size = new System.Drawing.Size(98, 24);
 			this.PowiekszonaRadio.TabIndex = 1;
 			this.PowiekszonaRadio.Text = "powiększona";
 			// 
 			// ZmniejszonaRadio
 			// 
-			this.ZmniejszonaRadio.Location = new System.Drawing.Point(184, 16);
+			this.ZmniejszonaRadio.Location = new System.Drawing.Point(190, 16);
 			this.ZmniejszonaRadio.Name = "ZmniejszonaRadio";
-			this.ZmniejszonaRadio.Size = new System.Drawing.Size(84, 24);
+			this.ZmniejszonaRadio.Size = new System.Drawing.Size(100, 24);
 			this.ZmniejszonaRadio.TabIndex = 2;
 			this.ZmniejszonaRadio.Text = "zmniejszona";
 			// 
 			// DlugoscLabel
 			// 
-			this.DlugoscLabel.Location = new System.Drawing.Point(282, 110);
+			this.DlugoscLabel.Location = new System.Drawing.Point(298, 110);
 			this.DlugoscLabel.Name = "DlugoscLabel";
 			this.DlugoscLabel.Size = new System.Drawing.Size(62, 20);
 			this.DlugoscLabel.TabIndex = 5;
@@ -330,14 +330,14 @@ namespace Lormebex.Ginekologia
 			// Dlugosc
 			// 
 			this.Dlugosc.AllowFloat = true;
-			this.Dlugosc.Location = new System.Drawing.Point(344, 108);
+			this.Dlugosc.Location = new System.Drawing.Point(360, 108);
 			this.Dlugosc.Name = "Dlugosc";
 			this.Dlugosc.Size = new System.Drawing.Size(48, 20);
 			this.Dlugosc.TabIndex = 6;
 			// 
 			// DlugoscMmLabel
 			// 
-			this.DlugoscMmLabel.Location = new System.Drawing.Point(396, 110);
+			this.DlugoscMmLabel.Location = new System.Drawing.Point(412, 110);
 			this.DlugoscMmLabel.Name = "DlugoscMmLabel";
 			this.DlugoscMmLabel.Size = new System.Drawing.Size(28, 20);
 			this.DlugoscMmLabel.TabIndex = 7;
@@ -345,7 +345,7 @@ namespace Lormebex.Ginekologia
 			// 
 			// ApLabel
 			// 
-			this.ApLabel.Location = new System.Drawing.Point(432, 110);
+			this.ApLabel.Location = new System.Drawing.Point(448, 110);
 			this.ApLabel.Name = "ApLabel";
 			this.ApLabel.Size = new System.Drawing.Size(56, 20);
 			this.ApLabel.TabIndex = 8;
@@ -354,14 +354,14 @@ namespace Lormebex.Ginekologia
 			// Ap
 			// 
 			this.Ap.AllowFloat = true;
-			this.Ap.Location = new System.Drawing.Point(488, 108);
+			this.Ap.Location = new System.Drawing.Point(504, 108);
 			this.Ap.Name = "Ap";
 			this.Ap.Size = new System.Drawing.Size(48, 20);
 			this.Ap.TabIndex = 9;
 			// 
 			// ApMmLabel
 			// 
-			this.ApMmLabel.Location = new System.Drawing.Point(540, 110);
+			this.ApMmLabel.Location = new System.Drawing.Point(556, 110);
 			this.ApMmLabel.Name = "ApMmLabel";
 			this.ApMmLabel.Size = new System.Drawing.Size(28, 20);
 			this.ApMmLabel.TabIndex = 10;
@@ -369,7 +369,7 @@ namespace Lormebex.Ginekologia
 			// 
 			// SzerokoscLabel
 			// 
-			this.SzerokoscLabel.Location = new System.Drawing.Point(282, 134);
+			this.SzerokoscLabel.Location = new System.Drawing.Point(298, 134);
 			this.SzerokoscLabel.Name = "SzerokoscLabel";
 			this.SzerokoscLabel.Size = new System.Drawing.Size(62, 20);
 			this.SzerokoscLabel.TabIndex = 11;
@@ -378,14 +378,14 @@ namespace Lormebex.Ginekologia
 			// Szerokosc
 			// 
 			this.Szerokosc.AllowFloat = true;
-			this.Szerokosc.Location = new System.Drawing.Point(344, 132);
+			this.Szerokosc.Location = new System.Drawing.Point(360, 132);
 			this.Szerokosc.Name = "Szerokosc";
 			this.Szerokosc.Size = new System.Drawing.Size(48, 20);
 			this.Szerokosc.TabIndex = 12;
 			// 
 			// SzerokoscMmLabel
 			// 
-			this.SzerokoscMmLabel.Location = new System.Drawing.Point(396, 134);
+			this.SzerokoscMmLabel.Location = new System.Drawing.Point(412, 134);
 			this.SzerokoscMmLabel.Name = "SzerokoscMmLabel";
 			this.SzerokoscMmLabel.Size = new System.Drawing.Size(28, 20);
 			this.SzerokoscMmLabel.TabIndex = 13;
@@ -393,7 +393,7 @@ namespace Lormebex.Ginekologia
 			// 
 			// ObjetoscLabel
 			// 
-			this.ObjetoscLabel.Location = new System.Drawing.Point(432, 134);
+			this.ObjetoscLabel.Location = new System.Drawing.Point(448, 134);
 			this.ObjetoscLabel.Name = "ObjetoscLabel";
 			this.ObjetoscLabel.Size = new System.Drawing.Size(56, 20);
 			this.ObjetoscLabel.TabIndex = 14;
@@ -401,14 +401,14 @@ namespace Lormebex.Ginekologia
 			// 
 			// Objetosc
 			// 
-			this.Objetosc.Location = new System.Drawing.Point(488, 132);
+			this.Objetosc.Location = new System.Drawing.Point(504, 132);
 			this.Objetosc.Name = "Objetosc";
 			this.Objetosc.Size = new System.Drawing.Size(48, 20);
 			this.Objetosc.TabIndex = 15;
 			// 
 			// ObjetoscCm3Label
 			// 
-			this.ObjetoscCm3Label.Location = new System.Drawing.Point(540, 134);
+			this.ObjetoscCm3Label.Location = new System.Drawing.Point(556, 134);
 			this.ObjetoscCm3Label.Name = "ObjetoscCm3Label";
 			this.ObjetoscCm3Label.Size = new System.Drawing.Size(32, 20);
 			this.ObjetoscCm3Label.TabIndex = 16;
@@ -668,7 +668,7 @@ namespace Lormebex.Ginekologia
 			this.Controls.Add(this.InneLabel);
 			this.Controls.Add(this.InneTekst);
 			this.Name = "Page2";
-			this.Size = new System.Drawing.Size(576, 472);
+			this.Size = new System.Drawing.Size(600, 472);
 			this.KsztaltGroup.ResumeLayout(false);
 			this.BudowaGroup.ResumeLayout(false);
 			this.WielkoscTrzonuGroup.ResumeLayout(false);

@@ -33,7 +33,7 @@ namespace Lormebex
 		{
 			Form okno = new Form();
 			okno.Text = module.ToString();
-			okno.ClientSize = new Size(600, 560);
+			okno.ClientSize = new Size(640, 560);
 			module.Control.Dock = DockStyle.Fill;
 			Button podglad = new Button();
 			podglad.Text = "Podgląd wydruku";
