@@ -7,13 +7,11 @@ namespace Lormebex.Ginekologia
 	/// <summary>
 	/// The data of one ovary, filled from three controls and the flows page itself: Jajnik
 	/// (Page4 or Page5), JajnikPrzeplywy and JajnikInne, and Page7 or Page8, whose only direct
-	/// check box is the flows tick.
+	/// check box is the flows tick. Jajnik is a Zmiana, so its dimensions and description are
+	/// kept as ZmianaDataModule keeps them.
 	/// </summary>
-	public class JajnikDataModule : AbstractDataModule
+	public class JajnikDataModule : ZmianaDataModule
 	{
-		public static readonly string WYMIAR_X_KEY = "wym_x";
-		public static readonly string WYMIAR_Y_KEY = "wym_y";
-		public static readonly string OPIS_KEY = "opis";
 		public static readonly string PI_KEY = "pi";
 		public static readonly string RI_KEY = "ri";
 		public static readonly string SD_KEY = "sd";
@@ -23,9 +21,6 @@ namespace Lormebex.Ginekologia
 		public override void Initialize()
 		{
 			base.Initialize();
-			this[WYMIAR_X_KEY] = 0.0;
-			this[WYMIAR_Y_KEY] = 0.0;
-			this[OPIS_KEY] = "";
 			this[PI_KEY] = 0.0;
 			this[RI_KEY] = 0.0;
 			this[SD_KEY] = 0.0;
@@ -37,10 +32,7 @@ namespace Lormebex.Ginekologia
 		{
 			if (control is Jajnik)
 			{
-				Jajnik jajnik = (Jajnik)control;
-				this[WYMIAR_X_KEY] = jajnik.WymiarX.DoubleValue;
-				this[WYMIAR_Y_KEY] = jajnik.WymiarY.DoubleValue;
-				this[OPIS_KEY] = jajnik.Opis.Text;
+				base.GetData(control);
 			}
 			else if (control is JajnikPrzeplywy)
 			{
@@ -63,10 +55,7 @@ namespace Lormebex.Ginekologia
 		{
 			if (control is Jajnik)
 			{
-				Jajnik jajnik = (Jajnik)control;
-				SetNumeric(WYMIAR_X_KEY, jajnik.WymiarX);
-				SetNumeric(WYMIAR_Y_KEY, jajnik.WymiarY);
-				jajnik.Opis.Text = GetString(OPIS_KEY);
+				base.SetData(control);
 			}
 			else if (control is JajnikPrzeplywy)
 			{

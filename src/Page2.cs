@@ -615,7 +615,6 @@ namespace Lormebex.Ginekologia
 			// 
 			// StanPoUsunieciu
 			// 
-			this.StanPoUsunieciu.Enabled = false;
 			this.StanPoUsunieciu.Location = new System.Drawing.Point(192, 22);
 			this.StanPoUsunieciu.Name = "StanPoUsunieciu";
 			this.StanPoUsunieciu.Size = new System.Drawing.Size(376, 20);
@@ -702,8 +701,8 @@ namespace Lormebex.Ginekologia
 
 		private void StanPoUsunieciuMacicyCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
-			// StanPoUsunieciu sits inside the group but carries its own Enabled flag as well.
-			UsuniecieGroup.Enabled = StanPoUsunieciu.Enabled = StanPoUsunieciuMacicyCheckBox.Checked;
+			// Disabling the group also disables StanPoUsunieciu inside it.
+			UsuniecieGroup.Enabled = StanPoUsunieciuMacicyCheckBox.Checked;
 		}
 	}
 }

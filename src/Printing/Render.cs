@@ -39,7 +39,6 @@ namespace Lormebex.Printing
 		private float x = PrintArea.Left;
 		private float y = PrintArea.Top;
 		private float lineHeight;
-		private bool lineEmpty = true;
 		private int page;
 		private int line;
 
@@ -107,7 +106,6 @@ namespace Lormebex.Printing
 				items.Add(new Item { Page = page, Line = line, X = x, Y = y, Text = piece, Font = font });
 				x += Width(piece);
 				lineHeight = Math.Max(lineHeight, font.GetHeight(measure));
-				lineEmpty = false;
 				i = next;
 			}
 		}
@@ -128,7 +126,6 @@ namespace Lormebex.Printing
 			line++;
 			x = margin;
 			lineHeight = 0;
-			lineEmpty = true;
 		}
 
 		/// <summary>
@@ -147,7 +144,7 @@ namespace Lormebex.Printing
 		public void ResetMargin()
 		{
 			margin = margins.Count > 0 ? margins.Pop() : PrintArea.Left;
-			if (lineEmpty)
+			if (items.Count == 0 || items[items.Count - 1].Line != line)
 				x = margin;
 		}
 
