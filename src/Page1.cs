@@ -60,7 +60,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.OstatniaMiesiaczka.Location = new System.Drawing.Point(216, 8);
 			this.OstatniaMiesiaczka.Name = "OstatniaMiesiaczka";
-			this.OstatniaMiesiaczka.Size = new System.Drawing.Size(200, 20);
+			this.OstatniaMiesiaczka.Size = new System.Drawing.Size(232, 20);
 			this.OstatniaMiesiaczka.TabIndex = 1;
 			// 
 			// TekstRadio

@@ -122,6 +122,7 @@ namespace Lormebex.Common
 			// 
 			// PoprzedniButton
 			// 
+			this.PoprzedniButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.PoprzedniButton.Location = new System.Drawing.Point(112, 0);
 			this.PoprzedniButton.Name = "PoprzedniButton";
 			this.PoprzedniButton.Size = new System.Drawing.Size(16, 16);
@@ -131,6 +132,7 @@ namespace Lormebex.Common
 			// 
 			// NastepnyButton
 			// 
+			this.NastepnyButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.NastepnyButton.Location = new System.Drawing.Point(128, 0);
 			this.NastepnyButton.Name = "NastepnyButton";
 			this.NastepnyButton.Size = new System.Drawing.Size(16, 16);
@@ -140,6 +142,7 @@ namespace Lormebex.Common
 			// 
 			// DodajButton
 			// 
+			this.DodajButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.DodajButton.Location = new System.Drawing.Point(144, 0);
 			this.DodajButton.Name = "DodajButton";
 			this.DodajButton.Size = new System.Drawing.Size(16, 16);
@@ -149,6 +152,7 @@ namespace Lormebex.Common
 			// 
 			// UsunButton
 			// 
+			this.UsunButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.UsunButton.Location = new System.Drawing.Point(160, 0);
 			this.UsunButton.Name = "UsunButton";
 			this.UsunButton.Size = new System.Drawing.Size(16, 16);
