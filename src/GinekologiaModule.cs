@@ -10,16 +10,16 @@ using Lormebex;
     {
         public GinekologiaModule() : base()
         {
-            this.Control = new Lormebex.Ginekologia.GinekologiaControl();
-            this.Data = new Lormebex.Ginekologia.GinekologiaDataModule();
-            ((AbstractDataModule)(this.Data)).Initialize();
+            this.Control = new GinekologiaControl();
+            this.Data = new GinekologiaDataModule();
+            this.Data.Initialize();
         }
         public override void GetData()
         {
             // The control itself is passed first, then pages one to nine; SetData below passes the
             // same list in the same order.
-            Lormebex.Ginekologia.GinekologiaControl c = ((Lormebex.Ginekologia.GinekologiaControl)(this.control));
-            ((AbstractDataModule)(this.data)).GetData(new System.Windows.Forms.Control[] {
+            GinekologiaControl c = (GinekologiaControl)this.control;
+            this.data.GetData(new System.Windows.Forms.Control[] {
                     c,
                     c.Page1,
                     c.Page2,
@@ -33,8 +33,8 @@ using Lormebex;
         }
         public override void SetData()
         {
-            Lormebex.Ginekologia.GinekologiaControl c = ((Lormebex.Ginekologia.GinekologiaControl)(this.control));
-            ((AbstractDataModule)(this.data)).SetData(new System.Windows.Forms.Control[] {
+            GinekologiaControl c = (GinekologiaControl)this.control;
+            this.data.SetData(new System.Windows.Forms.Control[] {
                     c,
                     c.Page1,
                     c.Page2,
@@ -47,7 +47,7 @@ using Lormebex;
                     c.Page9});
         }
         ///<summary>
-        ///Zwraca nazw moduu ginekologa
+        ///Zwraca nazwę modułu ginekologa
         ///</summary>
         public override string ToString()
         {
@@ -60,12 +60,12 @@ using Lormebex;
             {
                 // Only the first child control is disposed; the Controls check skips a control
                 // with no children.
-                if(((((System.Windows.Forms.Control)(object)(this.control)).Controls != null)
-                            && (((System.Windows.Forms.Control)(object)(this.control)).Controls.Count > 0)))
+                if((this.control.Controls != null)
+                            && (this.control.Controls.Count > 0))
                 {
-                    ((System.Windows.Forms.Control)(object)(this.control)).Controls[0].Dispose();
+                    this.control.Controls[0].Dispose();
                 }
-                // ustawia dane moduu na null
+                // ustawia dane modułu na null
                 this.data = null;
             }
             finally
