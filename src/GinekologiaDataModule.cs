@@ -53,7 +53,7 @@ namespace Lormebex.Ginekologia
 		public static readonly string ZMIANA_SZYJKI_KEY = "ZmianaSzyjki:zmiana_szyjki";
 
 
-		public static readonly string GRUBISC_ENDOMETRIUM_KEY = "grub_end";
+		public static readonly string GRUBOSC_ENDOMETRIUM_KEY = "grub_end";
 		public static readonly string ECHO_SRODKOWE_KEY = "echo_sr";
 		public static readonly string ECHOSTRUKTURA_KEY = "echostrukt";
 		public static readonly string INNA_ECHOSTRUKTURA_KEY = "inna_echostrukt";
@@ -127,7 +127,7 @@ namespace Lormebex.Ginekologia
 
 		public static readonly string INNE_ZMIANY_BRZUCH_KEY = "inne_zmiany_brzuch";
 
-		public static readonly string WIElKOSC_RODZ_KEY = "wielkosc_rodz";
+		public static readonly string WIELKOSC_RODZ_KEY = "wielkosc_rodz";
 
 		public GinekologiaDataModule()
 		{
@@ -178,7 +178,7 @@ namespace Lormebex.Ginekologia
 			this[ZMIANA_SZYJKI_OB_KEY] = false;
 			this[ZMIANA_SZYJKI_KEY] = new DataList(typeof(ZmianaSzyjkiDataModule));
 
-			this[GRUBISC_ENDOMETRIUM_KEY] = 0.0;
+			this[GRUBOSC_ENDOMETRIUM_KEY] = 0.0;
 			this[ECHO_SRODKOWE_KEY] = false;
 			this[ECHOSTRUKTURA_KEY] = 1;
 			this[INNA_ECHOSTRUKTURA_KEY] = "";
@@ -268,7 +268,7 @@ namespace Lormebex.Ginekologia
 
 			this[INNE_ZMIANY_BRZUCH_KEY] = "";
 
-			this[WIElKOSC_RODZ_KEY] = 1;
+			this[WIELKOSC_RODZ_KEY] = 1;
 		}
 
 		public override void GetData(Control control)
@@ -319,7 +319,7 @@ namespace Lormebex.Ginekologia
 
 				this[TOTALNE_KEY] = GetRadioData(page.UsuniecieGroup);
 
-				this[WIElKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
+				this[WIELKOSC_RODZ_KEY] = GetRadioData(page.WielkoscTrzonuGroup);
 			}
 			else if (control is Page3)
 			{
@@ -359,7 +359,7 @@ namespace Lormebex.Ginekologia
 			{
 				Page9 page = control as Page9;
 
-				this[GRUBISC_ENDOMETRIUM_KEY] = page.GruboscEndometrium.DoubleValue;
+				this[GRUBOSC_ENDOMETRIUM_KEY] = page.GruboscEndometrium.DoubleValue;
 				this[ECHO_SRODKOWE_KEY] = page.EchoSrodkowe.Checked;
 				this[ECHOSTRUKTURA_KEY] = GetRadioData(page.EchostrukturaGroup);
 				this[INNA_ECHOSTRUKTURA_KEY] = page.InnaEchostruktura.Text;
@@ -494,7 +494,7 @@ namespace Lormebex.Ginekologia
 
 				SetRadioData(TOTALNE_KEY, page.UsuniecieGroup);
 
-				SetRadioData(WIElKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
+				SetRadioData(WIELKOSC_RODZ_KEY, page.WielkoscTrzonuGroup);
 			}
 			else if (control is Page3)
 			{
@@ -537,7 +537,7 @@ namespace Lormebex.Ginekologia
 			{
 				Page9 page = control as Page9;
 
-				page.GruboscEndometrium.Text = GetDouble(GRUBISC_ENDOMETRIUM_KEY).ToString(AbstractDataModule.INV);
+				page.GruboscEndometrium.Text = GetDouble(GRUBOSC_ENDOMETRIUM_KEY).ToString(AbstractDataModule.INV);
 				page.EchoSrodkowe.Checked = GetBool(ECHO_SRODKOWE_KEY);
 				SetRadioData(ECHOSTRUKTURA_KEY, page.EchostrukturaGroup);
 				page.InnaEchostruktura.Text = GetString(INNA_ECHOSTRUKTURA_KEY);
@@ -719,7 +719,7 @@ namespace Lormebex.Ginekologia
 
 					if (GetBool(MIESNIAK_NAJWIEKSZY_KEY))
 					{
-						render.Write(" największy ");;
+						render.Write(" największy ");
 						// 1 prints a single diameter. Any other value prints two sizes, for
 						// example "wymiary 30 mm x 25 mm".
 						if (GetInt(MIESNIAK_WYMIAR_KEY) == 1)
@@ -775,7 +775,7 @@ namespace Lormebex.Ginekologia
 				if (!EmptyVal(OBJETOSC_KEY))
 					render.Write(", objętość " + GetString(OBJETOSC_KEY) + "\u00A0cm³");
 				
-				int wielkosc = GetInt(WIElKOSC_RODZ_KEY);
+				int wielkosc = GetInt(WIELKOSC_RODZ_KEY);
 				// The comma before the size verdict is written only when at least one of the three
 				// dimensions is present. Otherwise the verdict follows "Wielkość trzonu "
 				// directly.
@@ -790,11 +790,11 @@ namespace Lormebex.Ginekologia
 			}
 			else
 			{
-				string a = "totalnym";
+				string rodzaj = "totalnym";
 				// Any TOTALNE_KEY value other than 2 is reported as a total removal.
-				if (GetInt(TOTALNE_KEY) == 2) a = "subtotalnym";
+				if (GetInt(TOTALNE_KEY) == 2) rodzaj = "subtotalnym";
 				render.Font(Render.DefaultUnderlineFont);
-				render.Write("Stan_po_" + a + "_usunięciu_macicy ");
+				render.Write("Stan_po_" + rodzaj + "_usunięciu_macicy ");
 				render.Font(Render.DefaultFont);
 				render.Write(GetString(STAN_PO_USUNIECIU_KEY));
 				render.NewLine();
@@ -946,22 +946,22 @@ namespace Lormebex.Ginekologia
 				// Thickness is printed only when entered, and the echostructure and margins clause
 				// is tied to the same check. So an empty thickness also hides echostructure and
 				// margins.
-				if (!EmptyVal(GRUBISC_ENDOMETRIUM_KEY))
+				if (!EmptyVal(GRUBOSC_ENDOMETRIUM_KEY))
 				{
 					render.Write("grubość ");
-					render.Write(GetDouble(GRUBISC_ENDOMETRIUM_KEY).ToString(AbstractDataModule.INV) + "\u00A0mm, ");
+					render.Write(GetDouble(GRUBOSC_ENDOMETRIUM_KEY).ToString(AbstractDataModule.INV) + "\u00A0mm, ");
 				}
 				if (GetBool(ECHO_SRODKOWE_KEY))
 					render.Write("obecne echo środkowe, ");
 
-				if (!EmptyVal(GRUBISC_ENDOMETRIUM_KEY))
+				if (!EmptyVal(GRUBOSC_ENDOMETRIUM_KEY))
 				{
-					int fak = GetInt(ECHOSTRUKTURA_KEY);
+					int echostruktura = GetInt(ECHOSTRUKTURA_KEY);
 
 					render.Write("echostruktura ");
 					// 3 is the free-text echostructure option.
-					if (fak != 3)
-						render.Write(Strings.GetString(fak, Strings.Ginekologia.ECHOSTRUKTURA));
+					if (echostruktura != 3)
+						render.Write(Strings.GetString(echostruktura, Strings.Ginekologia.ECHOSTRUKTURA));
 					else
 						render.Write(GetString(INNA_ECHOSTRUKTURA_KEY));
 					render.Write(", granice zewnętrzne ");
