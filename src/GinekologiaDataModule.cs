@@ -353,7 +353,7 @@ namespace Lormebex.Ginekologia
 				this[SLUZ_OB_KEY] = page.ObecnySluzCheck.Checked;
 				this[POLIP_OB_KEY] = page.PolipCheck.Checked;
 				this[POLIP_X_KEY] = page.PolipWymX.DoubleValue;
-				this[POLIP_Y_KEY] = page.polipWymY.DoubleValue;
+				this[POLIP_Y_KEY] = page.PolipWymY.DoubleValue;
 			}
 			else if (control is Page9)
 			{
@@ -531,7 +531,7 @@ namespace Lormebex.Ginekologia
 				page.ObecnySluzCheck.Checked = GetBool(SLUZ_OB_KEY);
 				page.PolipCheck.Checked = GetBool(POLIP_OB_KEY);
 				SetNumeric(POLIP_X_KEY, page.PolipWymX);
-				SetNumeric(POLIP_Y_KEY, page.polipWymY);
+				SetNumeric(POLIP_Y_KEY, page.PolipWymY);
 			}
 			else if (control is Page9)
 			{

@@ -32,7 +32,7 @@ namespace Lormebex.Ginekologia
 		private Panel PolipPanel;
 		public Lormebex.Common.NumericTextBox PolipWymX;
 		private Label PolipXLabel;
-		public Lormebex.Common.NumericTextBox polipWymY;
+		public Lormebex.Common.NumericTextBox PolipWymY;
 		private Label PolipMmLabel;
 		public CheckBox ObecnySluzCheck;
 		public CheckBox PrzeplywyCheck;
@@ -108,7 +108,7 @@ namespace Lormebex.Ginekologia
 			this.PolipPanel = new Panel();
 			this.PolipWymX = new Lormebex.Common.NumericTextBox();
 			this.PolipXLabel = new Label();
-			this.polipWymY = new Lormebex.Common.NumericTextBox();
+			this.PolipWymY = new Lormebex.Common.NumericTextBox();
 			this.PolipMmLabel = new Label();
 			this.ObecnySluzCheck = new CheckBox();
 			this.PrzeplywyCheck = new CheckBox();
@@ -296,7 +296,7 @@ namespace Lormebex.Ginekologia
 			// 
 			this.PolipPanel.Controls.Add(this.PolipWymX);
 			this.PolipPanel.Controls.Add(this.PolipXLabel);
-			this.PolipPanel.Controls.Add(this.polipWymY);
+			this.PolipPanel.Controls.Add(this.PolipWymY);
 			this.PolipPanel.Controls.Add(this.PolipMmLabel);
 			this.PolipPanel.Controls.Add(this.ObecnySluzCheck);
 			this.PolipPanel.Enabled = false;
@@ -321,13 +321,13 @@ namespace Lormebex.Ginekologia
 			this.PolipXLabel.TabIndex = 1;
 			this.PolipXLabel.Text = "x";
 			// 
-			// polipWymY
+			// PolipWymY
 			// 
-			this.polipWymY.AllowFloat = true;
-			this.polipWymY.Location = new System.Drawing.Point(68, 2);
-			this.polipWymY.Name = "polipWymY";
-			this.polipWymY.Size = new System.Drawing.Size(48, 20);
-			this.polipWymY.TabIndex = 2;
+			this.PolipWymY.AllowFloat = true;
+			this.PolipWymY.Location = new System.Drawing.Point(68, 2);
+			this.PolipWymY.Name = "PolipWymY";
+			this.PolipWymY.Size = new System.Drawing.Size(48, 20);
+			this.PolipWymY.TabIndex = 2;
 			// 
 			// PolipMmLabel
 			// 

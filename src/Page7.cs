@@ -13,7 +13,7 @@ namespace Lormebex.Ginekologia
 	{
 		private GroupBox JajnikPrawyGroup;
 		 public JajnikPrzeplywy JajnikPrawyPrzeplywy;
-		 public CheckBox JajniPrawyCheck;
+		 public CheckBox JajnikPrawyCheck;
 		 public JajnikInne JajnikPrawyInne;
 		private System.ComponentModel.Container components = null;
 
@@ -46,7 +46,7 @@ namespace Lormebex.Ginekologia
 		{
 			this.JajnikPrawyGroup = new GroupBox();
 			this.JajnikPrawyPrzeplywy = new JajnikPrzeplywy();
-			this.JajniPrawyCheck = new CheckBox();
+			this.JajnikPrawyCheck = new CheckBox();
 			this.JajnikPrawyInne = new JajnikInne();
 			this.JajnikPrawyGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -71,16 +71,16 @@ namespace Lormebex.Ginekologia
 			this.JajnikPrawyPrzeplywy.Size = new System.Drawing.Size(440, 344);
 			this.JajnikPrawyPrzeplywy.TabIndex = 0;
 			// 
-			// JajniPrawyCheck
+			// JajnikPrawyCheck
 			// 
-			this.JajniPrawyCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.JajniPrawyCheck.ForeColor = System.Drawing.Color.Green;
-			this.JajniPrawyCheck.Location = new System.Drawing.Point(8, -4);
-			this.JajniPrawyCheck.Name = "JajniPrawyCheck";
-			this.JajniPrawyCheck.Size = new System.Drawing.Size(249, 24);
-			this.JajniPrawyCheck.TabIndex = 0;
-			this.JajniPrawyCheck.Text = "Jajnik prawy - przepływy naczyniowe";
-			this.JajniPrawyCheck.CheckedChanged += new EventHandler(this.JajniPrawyCheck_CheckedChanged);
+			this.JajnikPrawyCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.JajnikPrawyCheck.ForeColor = System.Drawing.Color.Green;
+			this.JajnikPrawyCheck.Location = new System.Drawing.Point(8, -4);
+			this.JajnikPrawyCheck.Name = "JajnikPrawyCheck";
+			this.JajnikPrawyCheck.Size = new System.Drawing.Size(249, 24);
+			this.JajnikPrawyCheck.TabIndex = 0;
+			this.JajnikPrawyCheck.Text = "Jajnik prawy - przepływy naczyniowe";
+			this.JajnikPrawyCheck.CheckedChanged += new EventHandler(this.JajniPrawyCheck_CheckedChanged);
 			// 
 			// JajnikPrawyInne
 			// 
@@ -92,7 +92,7 @@ namespace Lormebex.Ginekologia
 			// Page7
 			// 
 			this.Controls.Add(this.JajnikPrawyInne);
-			this.Controls.Add(this.JajniPrawyCheck);
+			this.Controls.Add(this.JajnikPrawyCheck);
 			this.Controls.Add(this.JajnikPrawyGroup);
 			this.Name = "Page7";
 			this.Size = new System.Drawing.Size(456, 472);
@@ -105,7 +105,7 @@ namespace Lormebex.Ginekologia
 		{
 			// Disabling the group also disables every control inside it, so the flow inputs follow
 			// the tick box. JajnikPrawyInne sits outside the group and stays editable either way.
-			JajnikPrawyGroup.Enabled = JajniPrawyCheck.Checked;
+			JajnikPrawyGroup.Enabled = JajnikPrawyCheck.Checked;
 		}
 	}
 }

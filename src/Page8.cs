@@ -12,7 +12,7 @@ namespace Lormebex.Ginekologia
 	{
 		private GroupBox JajnikLewyGroup;
 		 public JajnikPrzeplywy JajnikLewyPrzeplywy;
-		 public CheckBox JajniLewyCheck;
+		 public CheckBox JajnikLewyCheck;
 		 public JajnikInne JajnikLewyInne;
 		private System.ComponentModel.Container components = null;
 
@@ -45,7 +45,7 @@ namespace Lormebex.Ginekologia
 		{
 			this.JajnikLewyGroup = new GroupBox();
 			this.JajnikLewyPrzeplywy = new JajnikPrzeplywy();
-			this.JajniLewyCheck = new CheckBox();
+			this.JajnikLewyCheck = new CheckBox();
 			this.JajnikLewyInne = new JajnikInne();
 			this.JajnikLewyGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -71,16 +71,16 @@ namespace Lormebex.Ginekologia
 			this.JajnikLewyPrzeplywy.Size = new System.Drawing.Size(440, 344);
 			this.JajnikLewyPrzeplywy.TabIndex = 0;
 			// 
-			// JajniLewyCheck
+			// JajnikLewyCheck
 			// 
-			this.JajniLewyCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.JajniLewyCheck.ForeColor = System.Drawing.Color.Green;
-			this.JajniLewyCheck.Location = new System.Drawing.Point(8, -4);
-			this.JajniLewyCheck.Name = "JajniLewyCheck";
-			this.JajniLewyCheck.Size = new System.Drawing.Size(238, 24);
-			this.JajniLewyCheck.TabIndex = 0;
-			this.JajniLewyCheck.Text = "Jajnik lewy - przepływy naczyniowe";
-			this.JajniLewyCheck.CheckedChanged += new EventHandler(this.JajniLewyCheck_CheckedChanged);
+			this.JajnikLewyCheck.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.JajnikLewyCheck.ForeColor = System.Drawing.Color.Green;
+			this.JajnikLewyCheck.Location = new System.Drawing.Point(8, -4);
+			this.JajnikLewyCheck.Name = "JajnikLewyCheck";
+			this.JajnikLewyCheck.Size = new System.Drawing.Size(238, 24);
+			this.JajnikLewyCheck.TabIndex = 0;
+			this.JajnikLewyCheck.Text = "Jajnik lewy - przepływy naczyniowe";
+			this.JajnikLewyCheck.CheckedChanged += new EventHandler(this.JajniLewyCheck_CheckedChanged);
 			// 
 			// JajnikLewyInne
 			// 
@@ -92,7 +92,7 @@ namespace Lormebex.Ginekologia
 			// Page8
 			// 
 			this.Controls.Add(this.JajnikLewyInne);
-			this.Controls.Add(this.JajniLewyCheck);
+			this.Controls.Add(this.JajnikLewyCheck);
 			this.Controls.Add(this.JajnikLewyGroup);
 			this.Name = "Page8";
 			this.Size = new System.Drawing.Size(456, 472);
@@ -106,7 +106,7 @@ namespace Lormebex.Ginekologia
 			// Mirrors the tick box onto the group, which starts disabled, so the flow inputs
 			// unlock only while it is ticked. The other-findings section lies outside the group
 			// and is unaffected.
-			JajnikLewyGroup.Enabled = JajniLewyCheck.Checked;
+			JajnikLewyGroup.Enabled = JajnikLewyCheck.Checked;
 		}
 	}
 }

@@ -15,8 +15,8 @@ namespace Lormebex.Ginekologia
         private Label label2;
         public GroupBox EchostrukturaGroup;
         public RadioButton PrawidlowaEchostrukturaRadio;
-        public RadioButton radioButton2;
-        public RadioButton InnaEhostrukturaRadio;
+        public RadioButton HiperechogenicznaRadio;
+        public RadioButton InnaEchostrukturaRadio;
         public TextBox InnaEchostruktura;
         public CheckBox EchoSrodkowe;
         public GroupBox GraniceZewnetrzneGroup;
@@ -39,15 +39,15 @@ namespace Lormebex.Ginekologia
         public CheckBox UnaczynienieCheck;
         public CheckBox ObrazCheck;
         public Panel ObrazPanel;
-        public RadioButton radioButton1;
-        public RadioButton radioButton3;
-        public RadioButton radioButton4;
-        public RadioButton radioButton5;
-        public RadioButton radioButton6;
+        public RadioButton WczesnaLutealnaRadio;
+        public RadioButton PoznaProliferacyjnaRadio;
+        public RadioButton WczesnaProliferacyjnaRadio;
+        public RadioButton PoznaLutealnaRadio;
+        public RadioButton OkoloowulacyjnaRadio;
         public Common.ItemSelector ZmianWJamieSelector;
         public ZmianaWJamie ZmianaWJamie;
         public CheckBox ZmianaWJamieCheck;
-        public RadioButton radioButton7;
+        public RadioButton DysfunkcyjnaRadio;
         private System.ComponentModel.Container components = null;
 
         public Page9()
@@ -71,12 +71,12 @@ namespace Lormebex.Ginekologia
             ZmianaWJamie = new ZmianaWJamie();
             ZmianaWJamieCheck = new System.Windows.Forms.CheckBox();
             ObrazPanel = new System.Windows.Forms.Panel();
-            radioButton7 = new System.Windows.Forms.RadioButton();
-            radioButton6 = new System.Windows.Forms.RadioButton();
-            radioButton5 = new System.Windows.Forms.RadioButton();
-            radioButton1 = new System.Windows.Forms.RadioButton();
-            radioButton3 = new System.Windows.Forms.RadioButton();
-            radioButton4 = new System.Windows.Forms.RadioButton();
+            DysfunkcyjnaRadio = new System.Windows.Forms.RadioButton();
+            OkoloowulacyjnaRadio = new System.Windows.Forms.RadioButton();
+            PoznaLutealnaRadio = new System.Windows.Forms.RadioButton();
+            WczesnaLutealnaRadio = new System.Windows.Forms.RadioButton();
+            PoznaProliferacyjnaRadio = new System.Windows.Forms.RadioButton();
+            WczesnaProliferacyjnaRadio = new System.Windows.Forms.RadioButton();
             ObrazCheck = new System.Windows.Forms.CheckBox();
             UnaczynienieCheck = new System.Windows.Forms.CheckBox();
             UnaczynieniePanel = new System.Windows.Forms.Panel();
@@ -96,8 +96,8 @@ namespace Lormebex.Ginekologia
             EchoSrodkowe = new System.Windows.Forms.CheckBox();
             EchostrukturaGroup = new System.Windows.Forms.GroupBox();
             InnaEchostruktura = new System.Windows.Forms.TextBox();
-            InnaEhostrukturaRadio = new System.Windows.Forms.RadioButton();
-            radioButton2 = new System.Windows.Forms.RadioButton();
+            InnaEchostrukturaRadio = new System.Windows.Forms.RadioButton();
+            HiperechogenicznaRadio = new System.Windows.Forms.RadioButton();
             PrawidlowaEchostrukturaRadio = new System.Windows.Forms.RadioButton();
             GruboscEndometrium = new Lormebex.Common.NumericTextBox();
             label2 = new System.Windows.Forms.Label();
@@ -181,12 +181,12 @@ namespace Lormebex.Ginekologia
             // 
             // ObrazPanel
             // 
-            ObrazPanel.Controls.Add(radioButton7);
-            ObrazPanel.Controls.Add(radioButton6);
-            ObrazPanel.Controls.Add(radioButton5);
-            ObrazPanel.Controls.Add(radioButton1);
-            ObrazPanel.Controls.Add(radioButton3);
-            ObrazPanel.Controls.Add(radioButton4);
+            ObrazPanel.Controls.Add(DysfunkcyjnaRadio);
+            ObrazPanel.Controls.Add(OkoloowulacyjnaRadio);
+            ObrazPanel.Controls.Add(PoznaLutealnaRadio);
+            ObrazPanel.Controls.Add(WczesnaLutealnaRadio);
+            ObrazPanel.Controls.Add(PoznaProliferacyjnaRadio);
+            ObrazPanel.Controls.Add(WczesnaProliferacyjnaRadio);
             ObrazPanel.Enabled = false;
             ObrazPanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
             ObrazPanel.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -195,67 +195,67 @@ namespace Lormebex.Ginekologia
             ObrazPanel.Size = new System.Drawing.Size(544, 72);
             ObrazPanel.TabIndex = 8;
             // 
-            // radioButton7
+            // DysfunkcyjnaRadio
             // 
-            radioButton7.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton7.Location = new System.Drawing.Point(200, 48);
-            radioButton7.Name = "radioButton7";
-            radioButton7.Size = new System.Drawing.Size(176, 24);
-            radioButton7.TabIndex = 8;
-            radioButton7.Text = "dysfunkcyjnej błonie śluzowej";
+            DysfunkcyjnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            DysfunkcyjnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            DysfunkcyjnaRadio.Location = new System.Drawing.Point(200, 48);
+            DysfunkcyjnaRadio.Name = "DysfunkcyjnaRadio";
+            DysfunkcyjnaRadio.Size = new System.Drawing.Size(176, 24);
+            DysfunkcyjnaRadio.TabIndex = 8;
+            DysfunkcyjnaRadio.Text = "dysfunkcyjnej błonie śluzowej";
             // 
-            // radioButton6
+            // OkoloowulacyjnaRadio
             // 
-            radioButton6.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton6.Location = new System.Drawing.Point(8, 48);
-            radioButton6.Name = "radioButton6";
-            radioButton6.Size = new System.Drawing.Size(160, 24);
-            radioButton6.TabIndex = 7;
-            radioButton6.Text = "fazie okołoowulacyjnej";
+            OkoloowulacyjnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            OkoloowulacyjnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            OkoloowulacyjnaRadio.Location = new System.Drawing.Point(8, 48);
+            OkoloowulacyjnaRadio.Name = "OkoloowulacyjnaRadio";
+            OkoloowulacyjnaRadio.Size = new System.Drawing.Size(160, 24);
+            OkoloowulacyjnaRadio.TabIndex = 7;
+            OkoloowulacyjnaRadio.Text = "fazie okołoowulacyjnej";
             // 
-            // radioButton5
+            // PoznaLutealnaRadio
             // 
-            radioButton5.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton5.Location = new System.Drawing.Point(200, 24);
-            radioButton5.Name = "radioButton5";
-            radioButton5.Size = new System.Drawing.Size(160, 24);
-            radioButton5.TabIndex = 6;
-            radioButton5.Text = "późnej fazie lutealnej";
+            PoznaLutealnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            PoznaLutealnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            PoznaLutealnaRadio.Location = new System.Drawing.Point(200, 24);
+            PoznaLutealnaRadio.Name = "PoznaLutealnaRadio";
+            PoznaLutealnaRadio.Size = new System.Drawing.Size(160, 24);
+            PoznaLutealnaRadio.TabIndex = 6;
+            PoznaLutealnaRadio.Text = "późnej fazie lutealnej";
             // 
-            // radioButton1
+            // WczesnaLutealnaRadio
             // 
-            radioButton1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton1.Location = new System.Drawing.Point(200, 0);
-            radioButton1.Name = "radioButton1";
-            radioButton1.Size = new System.Drawing.Size(160, 24);
-            radioButton1.TabIndex = 5;
-            radioButton1.Text = "wczesnej fazie lutealnej";
+            WczesnaLutealnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            WczesnaLutealnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            WczesnaLutealnaRadio.Location = new System.Drawing.Point(200, 0);
+            WczesnaLutealnaRadio.Name = "WczesnaLutealnaRadio";
+            WczesnaLutealnaRadio.Size = new System.Drawing.Size(160, 24);
+            WczesnaLutealnaRadio.TabIndex = 5;
+            WczesnaLutealnaRadio.Text = "wczesnej fazie lutealnej";
             // 
-            // radioButton3
+            // PoznaProliferacyjnaRadio
             // 
-            radioButton3.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton3.Location = new System.Drawing.Point(8, 24);
-            radioButton3.Name = "radioButton3";
-            radioButton3.Size = new System.Drawing.Size(168, 24);
-            radioButton3.TabIndex = 4;
-            radioButton3.Text = "późnej fazie proliferacyjnej";
+            PoznaProliferacyjnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            PoznaProliferacyjnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            PoznaProliferacyjnaRadio.Location = new System.Drawing.Point(8, 24);
+            PoznaProliferacyjnaRadio.Name = "PoznaProliferacyjnaRadio";
+            PoznaProliferacyjnaRadio.Size = new System.Drawing.Size(168, 24);
+            PoznaProliferacyjnaRadio.TabIndex = 4;
+            PoznaProliferacyjnaRadio.Text = "późnej fazie proliferacyjnej";
             // 
-            // radioButton4
+            // WczesnaProliferacyjnaRadio
             // 
-            radioButton4.Checked = true;
-            radioButton4.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton4.Location = new System.Drawing.Point(8, 0);
-            radioButton4.Name = "radioButton4";
-            radioButton4.Size = new System.Drawing.Size(176, 24);
-            radioButton4.TabIndex = 3;
-            radioButton4.TabStop = true;
-            radioButton4.Text = "wczesnej fazie proliferacyjnej";
+            WczesnaProliferacyjnaRadio.Checked = true;
+            WczesnaProliferacyjnaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            WczesnaProliferacyjnaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            WczesnaProliferacyjnaRadio.Location = new System.Drawing.Point(8, 0);
+            WczesnaProliferacyjnaRadio.Name = "WczesnaProliferacyjnaRadio";
+            WczesnaProliferacyjnaRadio.Size = new System.Drawing.Size(176, 24);
+            WczesnaProliferacyjnaRadio.TabIndex = 3;
+            WczesnaProliferacyjnaRadio.TabStop = true;
+            WczesnaProliferacyjnaRadio.Text = "wczesnej fazie proliferacyjnej";
             // 
             // ObrazCheck
             // 
@@ -470,8 +470,8 @@ namespace Lormebex.Ginekologia
             // EchostrukturaGroup
             // 
             EchostrukturaGroup.Controls.Add(InnaEchostruktura);
-            EchostrukturaGroup.Controls.Add(InnaEhostrukturaRadio);
-            EchostrukturaGroup.Controls.Add(radioButton2);
+            EchostrukturaGroup.Controls.Add(InnaEchostrukturaRadio);
+            EchostrukturaGroup.Controls.Add(HiperechogenicznaRadio);
             EchostrukturaGroup.Controls.Add(PrawidlowaEchostrukturaRadio);
             EchostrukturaGroup.Enabled = false;
             EchostrukturaGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
@@ -495,28 +495,28 @@ namespace Lormebex.Ginekologia
             InnaEchostruktura.TabIndex = 3;
             InnaEchostruktura.Text = "";
             // 
-            // InnaEhostrukturaRadio
+            // InnaEchostrukturaRadio
             // 
-            InnaEhostrukturaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            InnaEhostrukturaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            InnaEhostrukturaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
-            InnaEhostrukturaRadio.Location = new System.Drawing.Point(216, 16);
-            InnaEhostrukturaRadio.Name = "InnaEhostrukturaRadio";
-            InnaEhostrukturaRadio.Size = new System.Drawing.Size(48, 24);
-            InnaEhostrukturaRadio.TabIndex = 2;
-            InnaEhostrukturaRadio.Text = "inne";
-            InnaEhostrukturaRadio.CheckedChanged += InnaEhostrukturaRadio_CheckedChanged;
+            InnaEchostrukturaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            InnaEchostrukturaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            InnaEchostrukturaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+            InnaEchostrukturaRadio.Location = new System.Drawing.Point(216, 16);
+            InnaEchostrukturaRadio.Name = "InnaEchostrukturaRadio";
+            InnaEchostrukturaRadio.Size = new System.Drawing.Size(48, 24);
+            InnaEchostrukturaRadio.TabIndex = 2;
+            InnaEchostrukturaRadio.Text = "inne";
+            InnaEchostrukturaRadio.CheckedChanged += InnaEhostrukturaRadio_CheckedChanged;
             // 
-            // radioButton2
+            // HiperechogenicznaRadio
             // 
-            radioButton2.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            radioButton2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
-            radioButton2.ForeColor = System.Drawing.SystemColors.ControlText;
-            radioButton2.Location = new System.Drawing.Point(96, 16);
-            radioButton2.Name = "radioButton2";
-            radioButton2.Size = new System.Drawing.Size(120, 24);
-            radioButton2.TabIndex = 1;
-            radioButton2.Text = "hiperechogeniczna";
+            HiperechogenicznaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            HiperechogenicznaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            HiperechogenicznaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+            HiperechogenicznaRadio.Location = new System.Drawing.Point(96, 16);
+            HiperechogenicznaRadio.Name = "HiperechogenicznaRadio";
+            HiperechogenicznaRadio.Size = new System.Drawing.Size(120, 24);
+            HiperechogenicznaRadio.TabIndex = 1;
+            HiperechogenicznaRadio.Text = "hiperechogeniczna";
             // 
             // PrawidlowaEchostrukturaRadio
             // 
@@ -611,7 +611,7 @@ namespace Lormebex.Ginekologia
         {
             // The free-text box follows the "inne" radio, so switching to another option locks but
             // keeps any typed text.
-            InnaEchostruktura.Enabled = InnaEhostrukturaRadio.Checked;
+            InnaEchostruktura.Enabled = InnaEchostrukturaRadio.Checked;
         }
 
         private void PlynSzerokoscRadio_CheckedChanged(object sender, EventArgs e)

@@ -93,7 +93,7 @@ namespace Lormebex.Tests
 			page.WymZ.Text = "20";
 			page.PolipCheck.Checked = true;
 			page.PolipWymX.Text = "4";
-			page.polipWymY.Text = "3";
+			page.PolipWymY.Text = "3";
 			page.ObecnySluzCheck.Checked = true;
 			page.PrzeplywyCheck.Checked = true;
 			page.PrawaPI.Text = "1.2";
@@ -121,12 +121,12 @@ namespace Lormebex.Tests
 			Page9 page = strony.Page9;
 			page.GruboscEndometrium.Text = "12";
 			Assert.True(page.EchostrukturaGroup.Enabled && page.GraniceZewnetrzneGroup.Enabled);
-			page.radioButton2.Checked = true;
+			page.HiperechogenicznaRadio.Checked = true;
 			page.NierowneRadio.Checked = true;
 			page.PlynSzerokoscRadio.Checked = true;
 			page.PlynSzerokosc.Text = "3";
 			page.ObrazCheck.Checked = true;
-			page.radioButton5.Checked = true;
+			page.PoznaLutealnaRadio.Checked = true;
 			page.ZmianaWJamieCheck.Checked = true;
 			page.ZmianaWJamie.WymiarX.Text = "6";
 			page.ZmianaWJamie.WymiarY.Text = "5";
@@ -155,8 +155,8 @@ namespace Lormebex.Tests
 			Assert.Contains("Jajnik prawy: 30\u00A0mm\u00A0x\u00A020\u00A0mm, pęcherzyki, torbiel\n", raport);
 			Assert.Contains("Jajnik lewy:    28\u00A0mm\u00A0x\u00A018\u00A0mm\n", raport);
 
-			strony.Page7.JajniPrawyCheck.Checked = true;
-			strony.Page8.JajniLewyCheck.Checked = true;
+			strony.Page7.JajnikPrawyCheck.Checked = true;
+			strony.Page8.JajnikLewyCheck.Checked = true;
 			raport = Badanie.Raport(module);
 			Assert.Contains("Jajnik prawy: 30\u00A0mm\u00A0x\u00A020\u00A0mm, pęcherzyki, przepływy naczyniowe: PI\u00A01.1, torbiel\n", raport);
 			Assert.Contains("Jajnik lewy:    28\u00A0mm\u00A0x\u00A018\u00A0mm, przepływy naczyniowe: RI\u00A00.6\n", raport);
@@ -209,7 +209,7 @@ namespace Lormebex.Tests
 			p3.ZmianaSzyjki.Opis.Text = "torbiel";
 			p3.WymY.Text = "21";
 			p3.Objetosc.Text = "15";
-			p3.polipWymY.Text = "2.5";
+			p3.PolipWymY.Text = "2.5";
 			p3.PrzeplywyCheck.Checked = p3.MyometriumCheck.Checked = true;
 			p3.LewaSD.Text = "3.4";
 			p3.PrzeplywyKoment.Text = "opór";
@@ -224,13 +224,13 @@ namespace Lormebex.Tests
 			p6.PecherzCheck.Checked = true;
 			p6.InneZmiany.Text = "węzły";
 			p6.BadanieWykonalCombo.Text = "dr Kowal";
-			strony.Page7.JajniPrawyCheck.Checked = true;
+			strony.Page7.JajnikPrawyCheck.Checked = true;
 			strony.Page7.JajnikPrawyPrzeplywy.SD.Text = "2.2";
 			strony.Page8.JajnikLewyInne.Inne.Text = "płyn";
 			Page9 p9 = strony.Page9;
 			p9.GruboscEndometrium.Text = "7.5";
 			p9.EchoSrodkowe.Checked = true;
-			p9.InnaEhostrukturaRadio.Checked = true;
+			p9.InnaEchostrukturaRadio.Checked = true;
 			p9.InnaEchostruktura.Text = "mieszana";
 			p9.UnaczynienieCheck.Checked = true;
 			p9.NeowaRadio.Checked = true;
