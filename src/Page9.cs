@@ -659,7 +659,7 @@ namespace Lormebex.Ginekologia
             // Echo structure and outer borders are enabled only for a nonzero thickness; the
             // designer sets the text to "0", so both groups start disabled until a thickness is
             // typed.
-            EchostrukturaGroup.Enabled = GraniceZewnetrzneGroup.Enabled = !(GruboscEndometrium.DoubleValue == 0);
+            EchostrukturaGroup.Enabled = GraniceZewnetrzneGroup.Enabled = GruboscEndometrium.DoubleValue != 0;
         }
     }
 }
