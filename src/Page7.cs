@@ -80,7 +80,7 @@ namespace Lormebex.Ginekologia
 			this.JajnikPrawyCheck.Size = new System.Drawing.Size(249, 24);
 			this.JajnikPrawyCheck.TabIndex = 0;
 			this.JajnikPrawyCheck.Text = "Jajnik prawy - przepływy naczyniowe";
-			this.JajnikPrawyCheck.CheckedChanged += new EventHandler(this.JajniPrawyCheck_CheckedChanged);
+			this.JajnikPrawyCheck.CheckedChanged += new EventHandler(this.JajnikPrawyCheck_CheckedChanged);
 			// 
 			// JajnikPrawyInne
 			// 
@@ -101,7 +101,7 @@ namespace Lormebex.Ginekologia
 		}
 		#endregion
 
-		private void JajniPrawyCheck_CheckedChanged(object sender, System.EventArgs e)
+		private void JajnikPrawyCheck_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Disabling the group also disables every control inside it, so the flow inputs follow
 			// the tick box. JajnikPrawyInne sits outside the group and stays editable either way.

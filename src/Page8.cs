@@ -80,7 +80,7 @@ namespace Lormebex.Ginekologia
 			this.JajnikLewyCheck.Size = new System.Drawing.Size(238, 24);
 			this.JajnikLewyCheck.TabIndex = 0;
 			this.JajnikLewyCheck.Text = "Jajnik lewy - przepływy naczyniowe";
-			this.JajnikLewyCheck.CheckedChanged += new EventHandler(this.JajniLewyCheck_CheckedChanged);
+			this.JajnikLewyCheck.CheckedChanged += new EventHandler(this.JajnikLewyCheck_CheckedChanged);
 			// 
 			// JajnikLewyInne
 			// 
@@ -101,7 +101,7 @@ namespace Lormebex.Ginekologia
 		}
 		#endregion
 
-		private void JajniLewyCheck_CheckedChanged(object sender, System.EventArgs e)
+		private void JajnikLewyCheck_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// Mirrors the tick box onto the group, which starts disabled, so the flow inputs
 			// unlock only while it is ticked. The other-findings section lies outside the group

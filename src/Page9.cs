@@ -505,7 +505,7 @@ namespace Lormebex.Ginekologia
             InnaEchostrukturaRadio.Size = new System.Drawing.Size(48, 24);
             InnaEchostrukturaRadio.TabIndex = 2;
             InnaEchostrukturaRadio.Text = "inne";
-            InnaEchostrukturaRadio.CheckedChanged += InnaEhostrukturaRadio_CheckedChanged;
+            InnaEchostrukturaRadio.CheckedChanged += InnaEchostrukturaRadio_CheckedChanged;
             // 
             // HiperechogenicznaRadio
             // 
@@ -607,7 +607,7 @@ namespace Lormebex.Ginekologia
             ResumeLayout(false);
         }
 
-        private void InnaEhostrukturaRadio_CheckedChanged(object sender, EventArgs e)
+        private void InnaEchostrukturaRadio_CheckedChanged(object sender, EventArgs e)
         {
             // The free-text box follows the "inne" radio, so switching to another option locks but
             // keeps any typed text.
